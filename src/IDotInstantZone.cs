@@ -1,0 +1,6 @@
+namespace JetBrains.dotTraceInstant.Model.Interface.ZoneDefinitions {
+
+  public interface IDotInstantZone {
+  }
+
+}
