@@ -26,9 +26,7 @@ namespace JetBrains.dotTraceInstant.VisualStudio.SinceVs11 {
     /// </summary>
     public ColorThemeType GetCurrentThemeType() {
       var color = VS11ThemeManager.GetThemedGDIColor(myVsUIShell5, BundledThemeColors.Environment.WindowColorKey);
-      var isDarkColor = IThemeManagerEx.IsDarkColor(color);
-
-      return isDarkColor ? ColorThemeType.Dark : ColorThemeType.Light;
+      return IThemeManagerEx.IsDarkColor(color) ? ColorThemeType.Dark : ColorThemeType.Light;
     }
 
   }
